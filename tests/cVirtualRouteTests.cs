@@ -18,7 +18,7 @@ namespace BusMapProject.Tests
         }
 
         [Fact]
-        public void EditLeg_ChangesOnlyTheSetProperty()
+        public void EditLeg_ChangesOnlyTheSetProperties()
         {
             cVirtualRoute route = new cVirtualRoute("A", "B", "1", "2", "3", "4");
             route.BusStop_End = "C";
